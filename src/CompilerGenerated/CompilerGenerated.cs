@@ -12,7 +12,7 @@ namespace CompilerGenerated
 	[Serializable]
 	internal sealed class IntArrayAdapter
 	{
-		protected IntArrayInvoker Inner;
+		private IntArrayInvoker Inner;
 
 		public IntArrayAdapter(IntArrayInvoker from)
 		{
@@ -43,7 +43,7 @@ namespace CompilerGenerated
 	[Serializable]
 	internal sealed class FloatArrayAdapter
 	{
-		protected FloatArrayInvoker Inner;
+		private FloatArrayInvoker Inner;
 
 		public FloatArrayAdapter(FloatArrayInvoker from)
 		{
@@ -64,7 +64,7 @@ namespace CompilerGenerated
 	[Serializable]
 	internal sealed class Vector2ArrayAdapter
 	{
-		protected Vector2ArrayInvoker Inner;
+		private Vector2ArrayInvoker Inner;
 
 		public Vector2ArrayAdapter(Vector2ArrayInvoker from)
 		{
@@ -85,7 +85,7 @@ namespace CompilerGenerated
 	[Serializable]
 	internal sealed class Vector3ArrayAdapter
 	{
-		protected Vector3ArrayInvoker Inner;
+		private Vector3ArrayInvoker Inner;
 
 		public Vector3ArrayAdapter(Vector3ArrayInvoker from)
 		{
@@ -106,7 +106,7 @@ namespace CompilerGenerated
 	[Serializable]
 	internal sealed class QuaternionArrayAdapter
 	{
-		protected QuaternionArrayInvoker Inner;
+		private QuaternionArrayInvoker Inner;
 
 		public QuaternionArrayAdapter(QuaternionArrayInvoker from)
 		{
@@ -127,7 +127,7 @@ namespace CompilerGenerated
 	[Serializable]
 	internal sealed class ColorArrayAdapter
 	{
-		protected ColorArrayInvoker Inner;
+		private ColorArrayInvoker Inner;
 
 		public ColorArrayAdapter(ColorArrayInvoker from)
 		{
@@ -152,7 +152,7 @@ namespace CompilerGenerated
 	[Serializable]
 	internal sealed class IntListAdapter
 	{
-		protected IntListInvoker Inner;
+		private IntListInvoker Inner;
 
 		public IntListAdapter(IntListInvoker from)
 		{
@@ -177,7 +177,7 @@ namespace CompilerGenerated
 	[Serializable]
 	internal sealed class FloatListAdapter
 	{
-		protected FloatListInvoker Inner;
+		private FloatListInvoker Inner;
 
 		public FloatListAdapter(FloatListInvoker from)
 		{
@@ -198,7 +198,7 @@ namespace CompilerGenerated
 	[Serializable]
 	internal sealed class Vector2ListAdapter
 	{
-		protected Vector2ListInvoker Inner;
+		private Vector2ListInvoker Inner;
 
 		public Vector2ListAdapter(Vector2ListInvoker from)
 		{
@@ -219,7 +219,7 @@ namespace CompilerGenerated
 	[Serializable]
 	internal sealed class Vector3ListAdapter
 	{
-		protected Vector3ListInvoker Inner;
+		private Vector3ListInvoker Inner;
 
 		public Vector3ListAdapter(Vector3ListInvoker from)
 		{
@@ -240,7 +240,7 @@ namespace CompilerGenerated
 	[Serializable]
 	internal sealed class QuaternionListAdapter
 	{
-		protected QuaternionListInvoker Inner;
+		private QuaternionListInvoker Inner;
 
 		public QuaternionListAdapter(QuaternionListInvoker from)
 		{
@@ -261,7 +261,7 @@ namespace CompilerGenerated
 	[Serializable]
 	internal sealed class ColorListAdapter
 	{
-		protected ColorListInvoker Inner;
+		private ColorListInvoker Inner;
 
 		public ColorListAdapter(ColorListInvoker from)
 		{
