@@ -1,11 +1,11 @@
 using System;
 
+/// <summary>
+/// Numbers are explicit, so reordering members leaves each value unchanged.
+/// </summary>
 [Serializable]
 public enum ArrayType
 {
-    /// <summary>
-    /// Numbers are explicit, so reordering members leaves each value unchanged.
-    /// </summary>
     Float = 0,
     Int32 = 1,
     Bool = 2,
